@@ -56,8 +56,7 @@ namespace WorkflowService.Tests {
                 () => this.client.GetMyWorkflowsForUserAsync(User(user)));
         }
 
-        private async Task<JobDetails> Execute(string user) {
-            LeftPaneModel workflow = (await this.MyWorkflows(user)).Result[0];
+        private async Task<JobDetails> Execute(LeftPaneModel workflow, string user) {
             var parameters = await Completed<GetWorkflowRequiredParamsCompletedEventArgs>(h => this.client.GetWorkflowRequiredParamsCompleted += h,
                 () => this.client.GetWorkflowRequiredParamsAsync(new WorkflowModel { Id = workflow.Id }));
             var job = new JobDescriptionModel { Name = "run of " + workflow.Name, WorkflowId = workflow.Id,
@@ -138,7 +137,7 @@ namespace WorkflowService.Tests {
 
         [Fact]
         public async Task ExecuteWorkflowStartsAJobWhoseDetailsAndOutputsCanBeRead() {
-            JobDetails job = await this.Execute("alice");
+            JobDetails job = await this.Execute((await this.MyWorkflows("alice")).Result[0], "alice");
             Assert.Equal("run of Sequence alignment", job.Name);
             Assert.Equal(JobStatus.Running, job.Status);
             var details = await Completed<GetJobDetailsCompletedEventArgs>(h => this.client.GetJobDetailsCompleted += h,
@@ -151,8 +150,8 @@ namespace WorkflowService.Tests {
 
         [Fact]
         public async Task TerminateJobEndsTheUsersActivityOnThatWorkflow() {
-            JobDetails job = await this.Execute("admin");
             LeftPaneModel workflow = (await this.MyWorkflows("admin")).Result[0];
+            JobDetails job = await this.Execute(workflow, "admin");
             Func<Task<bool>> active = async () => (await Completed<CheckForActivityCompletedEventArgs>(h => this.client.CheckForActivityCompleted += h,
                 () => this.client.CheckForActivityAsync(new WorkflowModel { Id = workflow.Id }, User("admin")))).Result;
             Assert.True(await active());
